@@ -1,4 +1,4 @@
-using WilsonORMapper;
+using Wilson.ORMapper;
 
 
 namespace BrimeVio.Biz

@@ -1,5 +1,5 @@
 using System;
-using WilsonORMapper;
+using Wilson.ORMapper;
 
 
 namespace BrimeVio.Biz
