@@ -62,15 +62,17 @@ namespace SiteTests
 			tag.MetaTagName = "description";
 			tag.Content = "a & b";
 			Assert.Equal("<meta name=\"description\" content=\"a &amp; b\" />", Render(tag));
-			Assert.Throws<InvalidProgramException>(() => Render(new MetaTag()));
+			Assert.Equal("<meta name=\"Keywords\" content=\"\" />", Render(new MetaTag()));
+			tag.MetaTagName = "";
+			Assert.Throws<InvalidProgramException>(() => Render(tag));
 		}
 
 		[Fact]
-		public void TitleWritesValueAsItStands()
+		public void TitleEncodesValue()
 		{
 			Title title = new Title();
-			title.Value = "a <b>";
-			Assert.Matches("^<title>\\s*a <b>\\s*</title>$", Render(title));
+			title.Value = "Q&A </title><b>";
+			Assert.Matches("^<title>\\s*Q&amp;A &lt;/title&gt;&lt;b&gt;\\s*</title>$", Render(title));
 		}
 
 		[Fact]

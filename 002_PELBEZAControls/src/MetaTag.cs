@@ -8,7 +8,7 @@ namespace PELBEZA.Controls
 	/// <summary>
 	/// Writes a single meta element with a name and content attribute.
 	/// </summary>
-	[DefaultProperty("TagName"),
+	[DefaultProperty("MetaTagName"),
 		ToolboxData("<{0}:MetaTag runat=server></{0}:MetaTag>")]
 	public class MetaTag : System.Web.UI.Control
 	{
@@ -18,7 +18,7 @@ namespace PELBEZA.Controls
 			get 
 			{
 				if (ViewState["MetaTagName"] == null)
-					return String.Empty;
+					return "Keywords";
 				else
 					return ViewState["MetaTagName"].ToString();
 			}

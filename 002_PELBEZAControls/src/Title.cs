@@ -10,7 +10,7 @@ namespace PELBEZA.Controls
 	/// Writes a title element whose text is Value.
 	/// </summary>
 	[
-	DefaultProperty("Content"),
+	DefaultProperty("Value"),
 	ToolboxData("<{0}:Title runat=server></{0}:Title>")
 	]
 	public class Title : System.Web.UI.Control
@@ -21,7 +21,7 @@ namespace PELBEZA.Controls
 			get 
 			{
 				if (ViewState["Value"] == null)
-					return String.Empty;
+					return "标题";
 				else
 					return ViewState["Value"].ToString();
 			}
@@ -34,10 +34,9 @@ namespace PELBEZA.Controls
 		protected override void Render(HtmlTextWriter output)
 		{
 			output.RenderBeginTag(HtmlTextWriterTag.Title);
-			// The text goes to the inner writer unencoded, so any markup in Value is emitted as it
-			// stands.
+			// The text goes to the inner writer HTML-encoded, so any markup in Value is shown as text.
 			TextWriter writer = output.InnerWriter;
-			writer.Write(Value);
+			writer.Write(HttpUtility.HtmlEncode(Value));
 			output.RenderEndTag();
 		}
 		/// <summary>
