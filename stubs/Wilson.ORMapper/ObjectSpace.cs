@@ -2,7 +2,6 @@
 // BrimeVio.Manager and BrimeVio.Manager1 call, written from those callers. It loads and checks
 // the mapping file; nothing here opens a database connection.
 using System;
-using System.Collections.Generic;
 using System.Reflection;
 using System.Xml;
 
@@ -20,8 +19,6 @@ namespace Wilson.ORMapper
 	/// </summary>
 	public class ObjectSpace
 	{
-		private Dictionary<Type, Dictionary<string, FieldInfo>> entities = new Dictionary<Type, Dictionary<string, FieldInfo>>();
-
 		public ObjectSpace(string mappingFile, string connectionString, Provider provider)
 		{
 			XmlDocument doc = new XmlDocument();
@@ -29,11 +26,9 @@ namespace Wilson.ORMapper
 			foreach (XmlElement entity in doc.DocumentElement.SelectNodes("entity"))
 			{
 				Type type = FindType(entity.GetAttribute("type"));
-				Dictionary<string, FieldInfo> columns = new Dictionary<string, FieldInfo>();
 				foreach (XmlElement field in entity.SelectNodes("field"))
-					columns.Add(field.GetAttribute("column"), FindField(type, field.GetAttribute("name")));
+					FindField(type, field.GetAttribute("name"));
 				FindField(type, entity.GetAttribute("key"));
-				entities.Add(type, columns);
 			}
 		}
 
