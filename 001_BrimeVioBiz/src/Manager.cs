@@ -119,7 +119,6 @@ namespace BrimeVio
                 // whose key equals "connstring" ignoring case.
                 foreach (XmlNode _node in _xmlRoot.ChildNodes)
                 {
-                    string _sectionName = _node.Name;
                     if (_node.Name.ToLower() == "appsettings")
                     {
                         foreach (XmlNode _subNode in _node.ChildNodes)

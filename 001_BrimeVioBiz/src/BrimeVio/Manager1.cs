@@ -82,7 +82,6 @@ namespace BrimeVio
                 XmlElement xe1 = doc.DocumentElement;
                 foreach (XmlNode node1 in xe1.ChildNodes)
                 {
-                    string nodeName = node1.Name;
                     if (node1.Name.ToLower() == "appsettings")
                     {
                         foreach (XmlNode node2 in node1.ChildNodes)
